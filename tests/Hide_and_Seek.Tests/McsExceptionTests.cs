@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Runtime.Serialization;
 using Xunit;
-using Zentevik.EvvaVex.Public.Exceptions;
 
 namespace Zentevik.EvvaVex.Public.Exceptions.Tests
 {
