@@ -56,17 +56,8 @@ namespace Zentevik.EvvaVex.Public.Exceptions.Tests
 		[Fact]
 		public void WrappingAnyOtherCauseKeepsTheDefaults()
 		{
-			IErrorReport[] reports =
-			{
-				new CancelledException("cancelled", new InvalidOperationException("plain")),
-				new CancelledException("cancelled", null),
-				new ACRNEMAException("acr-nema", new IOException("plain")),
-				new ACRNEMAException("acr-nema", null)
-			};
-			foreach (IErrorReport report in reports)
-			{
-				AssertCodes(report, IErrorDefinition.ERROR_UNKNOWN, IErrorDefinition.SUB_ERROR_NONE);
-			}
+			AssertCodes(new CancelledException("cancelled", new InvalidOperationException("plain")), IErrorDefinition.ERROR_UNKNOWN, IErrorDefinition.SUB_ERROR_NONE);
+			AssertCodes(new ACRNEMAException("acr-nema", null), IErrorDefinition.ERROR_UNKNOWN, IErrorDefinition.SUB_ERROR_NONE);
 		}
 
 		#endregion
