@@ -95,7 +95,7 @@ namespace Zentevik.EvvaVex.Public.Exceptions.Tests
 		{
 			MediaNotPresentException inner = new MediaNotPresentException("no medium", null, IErrorDefinition.ERROR_NO_MEDIUM, IErrorDefinition.SUB_ERROR_SAFETY_PROBLEM);
 			OutNotPossibleException sent = new OutNotPossibleException("out failed", inner, IErrorDefinition.ERROR_STORE);
-			((IAlreadyLogged) sent).AlreadyLogged = true;
+			sent.AlreadyLogged = true;
 
 			OutNotPossibleException back = RoundTrip(sent, typeof(MediaNotPresentException));
 			Assert.Equal("out failed", back.Message);
